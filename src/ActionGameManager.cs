@@ -19,8 +19,7 @@ public class ActionGameManager : MonoBehaviour {
 				_instance = FindObjectOfType (typeof(ActionGameManager)) as ActionGameManager;
 				
 				if (_instance == null) {
-					GameObject instance = new GameObject ("_gameManager");
-					_instance = instance.AddComponent<ActionGameManager> ();
+					_instance = new GameObject ("_gameManager").AddComponent<ActionGameManager> ();
 				}
 			}
 			
